@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class aselecPlayer : MonoBehaviour
+{
+	public void aselect(){
+		SceneManager.LoadScene ("selecPlayer");
+	}
+}

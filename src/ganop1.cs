@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class ganop1 : MonoBehaviour
+{
+	public GameObject p1;
+	public Image pl1, pl2;
+
+	public void Cimagen(){
+
+	}
+}

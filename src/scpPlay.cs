@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+
+public class scpPlay : MonoBehaviour
+{
+	public void IrMenu(){
+		SceneManager.LoadScene ("tipoGame");
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class volverr : MonoBehaviour
+{
+	public void Amenu(){
+		SceneManager.LoadScene ("menu");
+	}
+}
