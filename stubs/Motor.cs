@@ -1,0 +1,88 @@
+// Stand-in for Unity's host side: the frame loop that a player runs. It holds the running scene,
+// runs one frame of a given length (Start, Update, the Invoke calls due in scaled time, then the
+// destroys and the scene load) and lets a host build a scene's objects in code.
+using System;
+using System.Collections.Generic;
+using UnityEngine.Advertisements;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+	public static class Motor
+	{
+		internal class Llamada { public MonoBehaviour comp; public string metodo; public double cuando; public float repetir; }
+
+		internal static List<GameObject> escena = new List<GameObject> ();
+		internal static List<Object> porDestruir = new List<Object> ();
+		internal static List<Llamada> llamadas = new List<Llamada> ();
+		internal static string escenaActiva, escenaPedida;
+		internal static double tiempo;
+
+		/// <summary>Set by Application.Quit: no frame runs after it.</summary>
+		public static bool Cerrado { get; internal set; }
+
+		/// <summary>Clears every object, kept ones included, and opens the first scene.</summary>
+		public static void Iniciar (string primeraEscena)
+		{
+			foreach (GameObject go in escena) Eliminar (go);
+			escena.Clear (); porDestruir.Clear (); llamadas.Clear ();
+			escenaActiva = primeraEscena; escenaPedida = null;
+			tiempo = 0; Time.timeScale = 1; Cerrado = false;
+			Advertisement.Reiniciar ();
+		}
+
+		/// <summary>A prefab: an object kept out of the running scene, so only its clones wake and start.</summary>
+		public static GameObject Prefab (string nombre)
+		{
+			GameObject go = new GameObject (nombre) { prefab = true };
+			escena.Remove (go);
+			return go;
+		}
+
+		public static void Fotograma (float segundos)
+		{
+			if (Cerrado) return;
+			Time.deltaTime = segundos * Time.timeScale;
+			tiempo += Time.deltaTime;
+			foreach (MonoBehaviour m in Activos ())
+				if (!m.iniciado) { m.iniciado = true; m.Llamar ("Start", null); }
+			foreach (MonoBehaviour m in Activos ())
+				if (m.iniciado && m) m.Llamar ("Update", null);
+			Llamada l;
+			while ((l = llamadas.Find (x => x.cuando <= tiempo + 1e-4)) != null) {
+				if (l.repetir > 0) l.cuando += l.repetir; else llamadas.Remove (l);
+				if (l.comp) l.comp.Llamar (l.metodo, null);
+			}
+			foreach (Object o in porDestruir.ToArray ()) Eliminar (o);
+			porDestruir.Clear ();
+			if (escenaPedida != null) {
+				foreach (GameObject go in escena.ToArray ()) if (!go.conservado) Eliminar (go);
+				escenaActiva = escenaPedida;
+				escenaPedida = null;
+			}
+		}
+
+		static List<MonoBehaviour> Activos ()
+		{
+			List<MonoBehaviour> lista = new List<MonoBehaviour> ();
+			foreach (GameObject go in escena.ToArray ())
+				if (go.activo && go) foreach (Component c in go.componentes) if (c is MonoBehaviour m && m.despierto) lista.Add (m);
+			return lista;
+		}
+
+		internal static void Programar (MonoBehaviour comp, string metodo, float espera, float repetir)
+		{
+			llamadas.Add (new Llamada { comp = comp, metodo = metodo, cuando = tiempo + espera, repetir = repetir });
+		}
+
+		static void Eliminar (Object o)
+		{
+			o.destruido = true;
+			if (o is GameObject go) {
+				escena.Remove (go);
+				foreach (Component c in go.componentes) c.destruido = true;
+			}
+			llamadas.RemoveAll (l => !l.comp);
+		}
+	}
+}
