@@ -18,13 +18,16 @@ namespace UnityEngine
 		internal static string escenaActiva, escenaPedida;
 		internal static double tiempo;
 
+		/// <summary>The running scene's objects, for a host to find what a tap or a trigger reaches.</summary>
+		public static IReadOnlyList<GameObject> Escena => escena;
+
 		/// <summary>Set by Application.Quit: no frame runs after it.</summary>
 		public static bool Cerrado { get; internal set; }
 
 		/// <summary>Clears every object, kept ones included, and opens the first scene.</summary>
 		public static void Iniciar (string primeraEscena)
 		{
-			foreach (GameObject go in escena) Eliminar (go);
+			foreach (GameObject go in escena.ToArray ()) Eliminar (go);
 			escena.Clear (); porDestruir.Clear (); llamadas.Clear ();
 			escenaActiva = primeraEscena; escenaPedida = null;
 			tiempo = 0; Time.timeScale = 1; Cerrado = false;
