@@ -1,8 +1,9 @@
 // Stand-in for Unity's host side: the frame loop that a player runs. It holds the running scene,
-// runs one frame of a given length (Start, Update, the Invoke calls due in scaled time, then the
-// destroys and the scene load) and lets a host build a scene's objects in code.
+// runs one frame of a given length (Start, Update, the Invoke calls due in scaled time, earliest
+// first, then the destroys and the scene load) and lets a host build a scene's objects in code.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine.Advertisements;
 using UnityEngine.SceneManagement;
 
@@ -52,7 +53,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour m in Activos ())
 				if (m.iniciado && m) m.Llamar ("Update", null);
 			Llamada l;
-			while ((l = llamadas.Find (x => x.cuando <= tiempo + 1e-4)) != null) {
+			while ((l = llamadas.Where (x => x.cuando <= tiempo + 1e-4).MinBy (x => x.cuando)) != null) {
 				if (l.repetir > 0) l.cuando += l.repetir; else llamadas.Remove (l);
 				if (l.comp) l.comp.Llamar (l.metodo, null);
 			}
