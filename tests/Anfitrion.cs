@@ -79,16 +79,20 @@ public abstract class Anfitrion : IDisposable
 		return go;
 	}
 
-	static GameObject CreaPuntos () => Poner<creaPuntos> (c => {
-		c.violet = Punto<violeta> (); c.amarill = Punto<amarillo> ();
-		c.verd = Punto<verde> (); c.celest = Punto<celeste> ();
-	}).gameObject;
-
-	/// <summary>N_1, or N_1Survival; returns the creaPuntos object.</summary>
-	protected GameObject Ronda (bool supervivencia = false)
+	/// <summary>What every round holds: mostrarScore, pausa and creaPuntos, whose object it returns.</summary>
+	static GameObject CreaPuntos ()
 	{
 		Poner<mostrarScore> (m => m.tscore = Texto ());
 		Poner<pausa> (p => p.Vpausa = Inactivo ());
+		return Poner<creaPuntos> (c => {
+			c.violet = Punto<violeta> (); c.amarill = Punto<amarillo> ();
+			c.verd = Punto<verde> (); c.celest = Punto<celeste> ();
+		}).gameObject;
+	}
+
+	/// <summary>N_1, or N_1Survival.</summary>
+	protected void Ronda (bool supervivencia = false)
+	{
 		GameObject crea = CreaPuntos ();
 		if (supervivencia) {
 			Poner<trigerEnter> (t => t.controlCreaP = crea);
@@ -97,7 +101,6 @@ public abstract class Anfitrion : IDisposable
 			Poner<controlLlaves> (k => { k.llave1 = Inactivo<llavee1> (); k.llave2 = Inactivo<llavee2> (); });
 			Poner<cuantoLlave> (k => k.cLLaveshay = Texto ());
 		}
-		return crea;
 	}
 
 	/// <summary>N_Multiplayer: the turn panel first, since it holds time.</summary>
@@ -108,8 +111,6 @@ public abstract class Anfitrion : IDisposable
 			g.imgPlayer = new GameObject ("imagen").AddComponent<Image> ();
 			g.player1 = new Sprite { name = "p1" }; g.player2 = new Sprite { name = "p2" };
 		});
-		Poner<mostrarScore> (m => m.tscore = Texto ());
-		Poner<pausa> (p => p.Vpausa = Inactivo ());
 		GameObject crea = CreaPuntos ();
 		Poner<mostrarTimeM> (t => { t.creapunto = crea; t.mtime = reloj = Texto (); });
 		return turno;
