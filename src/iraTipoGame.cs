@@ -15,6 +15,7 @@ public class iraTipoGame : MonoBehaviour
 
     public void Asurvival()
     {
+        gameControl.control.timeGame = 0;
         SceneManager.LoadScene("pantallaCargaMusicSurvi");
     }
 

@@ -37,6 +37,7 @@ public class mostrarTime : MonoBehaviour
 			this.contador = 0.0f;
 			creapunto.SendMessage("CancelInvok");
 			Invoke ("AgameOver", 1);
+			enabled = false;
 		}
 
     }

@@ -38,6 +38,7 @@ public class mostrarTimeM : MonoBehaviour
 			// The score is captured at timeout, before the delayed turn hand-off stores it.
 			gameControl.control.CalcularScore ();
 			Invoke ("AgameOver", 1);
+			enabled = false;
 		}
 
 	}

@@ -70,7 +70,7 @@ namespace UnityEngine
 		{
 			List<MonoBehaviour> lista = new List<MonoBehaviour> ();
 			foreach (GameObject go in escena.ToArray ())
-				if (go.activo && go) foreach (Component c in go.componentes) if (c is MonoBehaviour m && m.despierto) lista.Add (m);
+				if (go.activo && go) foreach (Component c in go.componentes) if (c is MonoBehaviour m && m.despierto && m.enabled) lista.Add (m);
 			return lista;
 		}
 

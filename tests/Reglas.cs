@@ -72,7 +72,9 @@ public class Reglas : Anfitrion
 	public void SinTiempoElMejorEsElDeSupervivencia ()
 	{
 		Arrancar ();
-		Control.timeGame = 0;
+		Control.timeGame = 10;
+		Poner<iraTipoGame> ().Asurvival ();
+		Correr (0.25f);
 		Poner<mostrarScore> (m => m.tscore = Texto ()).score = 50;
 		Poner<menu> ().Menu ();
 		Assert.Equal (50, Control.survival);
