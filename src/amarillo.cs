@@ -10,7 +10,6 @@ public class amarillo : MonoBehaviour
 	void Start ()	{
 		// Spawns at a random local x within ±2.38, at a fixed y of 1.4.
 		rang= Random.Range (-2.38f, 2.38f);
-		vec = new Vector3();
 		vec= transform.localPosition;
 		vec.x = rang;
 		vec.y= 1.4f;

@@ -17,7 +17,6 @@ public class verde : MonoBehaviour
     void Start()
     {
         rang = Random.Range(-2.38f, 2.38f);
-        vec = new Vector3();
         vec = transform.localPosition;
         vec.x = rang;
         vec.y = 1.4f;       
