@@ -3,11 +3,6 @@ using UnityEngine.SceneManagement;
 
 public class iraTipoGame : MonoBehaviour
 {
-	public iraTipoGame()
-    {
-
-    }
-    
 	public void Anormal()
     {
         SceneManager.LoadScene("menuPosparti");
