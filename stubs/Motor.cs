@@ -29,7 +29,7 @@ namespace UnityEngine
 		public static void Iniciar (string primeraEscena)
 		{
 			foreach (GameObject go in escena.ToArray ()) Eliminar (go);
-			escena.Clear (); porDestruir.Clear (); llamadas.Clear ();
+			porDestruir.Clear (); llamadas.Clear ();
 			escenaActiva = primeraEscena; escenaPedida = null;
 			tiempo = 0; Time.timeScale = 1; Cerrado = false;
 			Advertisement.Reiniciar ();
@@ -51,7 +51,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour m in Activos ())
 				if (!m.iniciado) { m.iniciado = true; m.Llamar ("Start", null); }
 			foreach (MonoBehaviour m in Activos ())
-				if (m.iniciado && m) m.Llamar ("Update", null);
+				if (m.iniciado) m.Llamar ("Update", null);
 			Llamada l;
 			while ((l = llamadas.Where (x => x.cuando <= tiempo + 1e-4).MinBy (x => x.cuando)) != null) {
 				if (l.repetir > 0) l.cuando += l.repetir; else llamadas.Remove (l);
