@@ -1,5 +1,5 @@
-// Test host: builds the objects of the game's scenes in code, as Unity would from the scene files
-// (../shared/JOBS.md), runs frames, and gives each test its own persistentDataPath.
+// Test host: builds the objects of the game's scenes in code, as Unity would from the scene files,
+// runs frames, and gives each test its own persistentDataPath.
 using System;
 using System.IO;
 using System.Linq;

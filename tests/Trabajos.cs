@@ -1,4 +1,4 @@
-// One short test for each job of ../shared/JOBS.md, run through the game's scripts as its scenes join them.
+// One short test for each job of the game, run through the game's scripts as its scenes join them.
 using System;
 using System.Linq;
 using UnityEngine;
