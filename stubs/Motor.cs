@@ -55,7 +55,7 @@ namespace UnityEngine
 			Llamada l;
 			while ((l = llamadas.Where (x => x.cuando <= tiempo + 1e-4).MinBy (x => x.cuando)) != null) {
 				if (l.repetir > 0) l.cuando += l.repetir; else llamadas.Remove (l);
-				if (l.comp) l.comp.Llamar (l.metodo, null);
+				l.comp.Llamar (l.metodo, null);
 			}
 			foreach (Object o in porDestruir.ToArray ()) Eliminar (o);
 			porDestruir.Clear ();
@@ -70,7 +70,7 @@ namespace UnityEngine
 		{
 			List<MonoBehaviour> lista = new List<MonoBehaviour> ();
 			foreach (GameObject go in escena.ToArray ())
-				if (go.activo && go) foreach (Component c in go.componentes) if (c is MonoBehaviour m && m.despierto && m.enabled) lista.Add (m);
+				if (go.activo) foreach (Component c in go.componentes) if (c is MonoBehaviour m && m.despierto && m.enabled) lista.Add (m);
 			return lista;
 		}
 
