@@ -64,6 +64,7 @@ namespace UnityEngine
 				escenaActiva = escenaPedida;
 				escenaPedida = null;
 			}
+			llamadas.RemoveAll (l => !l.comp);
 		}
 
 		static List<MonoBehaviour> Activos ()
@@ -86,7 +87,6 @@ namespace UnityEngine
 				escena.Remove (go);
 				foreach (Component c in go.componentes) c.destruido = true;
 			}
-			llamadas.RemoveAll (l => !l.comp);
 		}
 	}
 }
